@@ -34,8 +34,8 @@ namespace Workbench
             double dh = head / (rho * EtaInput);
 
             // Axial velocity rises linearly from HubVelFactor Ct at the hub to Ct at the tip.
-            Func<double, double> f = r => HubVelFactor + (1 - HubVelFactor) * (r - rh) / span;
             double slope = (1 - HubVelFactor) / span;
+            Func<double, double> f = r => HubVelFactor + slope * (r - rh);
             double k = 2 * Math.PI * ((HubVelFactor - slope * rh) * (rt * rt - rh * rh) / 2
                 + slope * (rt * rt * rt - rh * rh * rh) / 3);
             double pipeVelocity = massFlow / (rho * Math.PI * rt * rt);
