@@ -63,17 +63,27 @@ public class CalculateTests
         }
     }
 
-    [Theory]
-    [InlineData(false, "")]
-    [InlineData(true, "5.836")]
-    public void Reactivating_shows_the_results_when_the_stage_is_up_to_date(bool updated, string power)
+    [Fact]
+    public void Reactivating_shows_the_results_only_while_they_follow_the_inputs()
     {
         var stage = new FanStage();
-        if (updated) stage.UpdateBladeDesign(new FullContext(), stage.GetDataReference().Container);
-        using (var form = Dialogs.Open("design", stage))
+        var context = new FullContext();
+        using (var meanline = Dialogs.Open("meanline", stage, context))
+        using (var design = Dialogs.Open("design", stage, context))
         {
-            form.RaiseActivated();
-            Assert.Equal(power, form.TextOf("lblPower"));
+            design.Raise("OnActivated");
+            Assert.Equal("", design.TextOf("lblPower"));
+
+            // Meanline's deactivation writes its inputs unchanged; the results stay current.
+            meanline.Press("btnMeanline");
+            meanline.Raise("OnDeactivate");
+            design.Raise("OnActivated");
+            Assert.Equal("5.836", design.TextOf("lblPower"));
+
+            meanline.Type("txtFlow", "5");
+            meanline.Raise("OnActivated");
+            Assert.Equal("", meanline.TextOf("lblPower"));
+            Assert.True(stage.WillBeUpdated(context));
         }
     }
 

@@ -140,7 +140,7 @@ public class DialogJobTests
         stage.VistaAFDTitle = "Renamed";
         stage.SIunits = false;
         stage.ImperialUnits = true;
-        form.RaiseActivated();
+        form.Raise("OnActivated");
         Assert.Equal("Renamed", form.Text);
         Assert.True(form.Find<RadioButton>("btnImperial").Checked);
         Assert.Equal("58.73", form.TextOf("txtTin"));

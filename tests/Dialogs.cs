@@ -13,9 +13,9 @@ using Xunit;
 /// <summary>Opens a dialog on a stage as the start program does, and works its controls.</summary>
 static class Dialogs
 {
-    public static Form Open(string dialog, FanStage stage)
+    public static Form Open(string dialog, FanStage stage, FullContext context = null)
     {
-        var context = new FullContext();
+        context = context ?? new FullContext();
         Form form = dialog == "meanline" ? new MeanlineGUIForm(stage, context)
             : dialog == "design" ? (Form)new DesignGUIForm(stage, context)
             : new AnalysisGUIForm(stage, context);
@@ -54,10 +54,11 @@ static class Dialogs
         Application.DoEvents();
     }
 
-    /// <summary>What the window system does when the dialog becomes the active window.</summary>
-    public static void RaiseActivated(this Form form)
+    /// <summary>What the window system does when the dialog becomes the active window
+    /// ("OnActivated") or stops being it ("OnDeactivate").</summary>
+    public static void Raise(this Form form, string handler)
     {
-        typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance)
+        typeof(Form).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
             .Invoke(form, new object[] { EventArgs.Empty });
         Application.DoEvents();
     }

@@ -10,13 +10,27 @@ namespace Workbench
 {
     public partial class FanStage
     {
+        // What the solver read at the last update that converged; null before one.
+        double[] _solvedInputs;
+
         public void UpdateBladeDesign(IFullContext context, DataContainer container)
         {
             using (context.ContainerWriteLock(container))
             {
                 Solve();
-                _updated = true;
+                _solvedInputs = SolverInputs();
             }
+        }
+
+        /// <summary>Every value that Solve reads, in the units it reads it in.</summary>
+        double[] SolverInputs()
+        {
+            return new[] { Omega.ConvertTo("rev min^-1").Value, MassFlow.ConvertTo("kg s^-1").Value,
+                StagPressure.ConvertTo("Pa").Value, StagTemp.ConvertTo("K").Value, HeadRise.ConvertTo("Pa").Value,
+                Alpha1.ConvertTo("degree").Value, Alpha3.ConvertTo("degree").Value, Diameter.ConvertTo("m").Value,
+                EtaInput, MixLoss, HubVelFactor, HubLoadParam, HtrIn, HtrOut, RatioIGV, RatioRotor, RatioOGV,
+                VanesIGV, VanesRotor, VanesOGV, TrimIGV, TrimRotor, TrimOGV, IGV ? 1 : 0, OGV ? 1 : 0,
+                Sc90MaxIter, Sc90Tol, Sc90Relax };
         }
 
         void Solve()

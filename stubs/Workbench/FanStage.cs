@@ -3,6 +3,7 @@
 // that the host's solver (FanSolver.cs) fills in.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Melmedex.Core.Commands;
 using Melmedex.Core.Units;
 using Melmedex.TurboSystem.AFDGUI;
@@ -13,7 +14,6 @@ namespace Workbench
     public partial class FanStage : IVistaAFDMeanline, IVistaAFDDesign, IVistaAFDAnalysis, IWorkbenchOperations
     {
         readonly DataReference _reference;
-        bool _updated;
 
         public FanStage()
         {
@@ -111,7 +111,7 @@ namespace Workbench
 
         public bool WillBeUpdated(IFullContext context)
         {
-            return !_updated;
+            return _solvedInputs == null || !_solvedInputs.SequenceEqual(SolverInputs());
         }
 
         public void SetWindowHandle(IntPtr handle)
