@@ -1,6 +1,8 @@
-// Stand-in for the workbench host's start: makes one fan stage and the host's context, and runs
-// the dialog named on the command line until it is closed.
+// Stand-in for the workbench host's start: makes one fan stage and the host's context, and opens
+// each dialog named on the command line on them, as the host does. The first is the main window;
+// closing it ends the program.
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Melmedex.Core.Commands;
 using Melmedex.TurboSystem.AFDGUI;
@@ -14,17 +16,21 @@ namespace Workbench
         {
             var stage = new FanStage();
             var context = new FullContext();
-            Form dialog;
-            switch (args.Length == 1 ? args[0] : "")
+            var dialogs = new List<Form>();
+            foreach (var name in args.Length == 0 ? new[] { "" } : args)
             {
-                case "meanline": dialog = new MeanlineGUIForm(stage, context); break;
-                case "design": dialog = new DesignGUIForm(stage, context); break;
-                case "analysis": dialog = new AnalysisGUIForm(stage, context); break;
-                default:
-                    Console.Error.WriteLine("usage: Workbench.exe meanline|design|analysis");
-                    return 2;
+                switch (name)
+                {
+                    case "meanline": dialogs.Add(new MeanlineGUIForm(stage, context)); break;
+                    case "design": dialogs.Add(new DesignGUIForm(stage, context)); break;
+                    case "analysis": dialogs.Add(new AnalysisGUIForm(stage, context)); break;
+                    default:
+                        Console.Error.WriteLine("usage: Workbench.exe meanline|design|analysis ...");
+                        return 2;
+                }
             }
-            Application.Run(dialog);
+            for (int i = 1; i < dialogs.Count; i++) dialogs[i].Show();
+            Application.Run(dialogs[0]);
             return 0;
         }
     }
