@@ -939,10 +939,10 @@ namespace Melmedex.TurboSystem.AFDGUI
                     PointF[] lowerPointF = new PointF[8];
                     PointF[] upperPointF = new PointF[8];
 
-                    Pen thickBlackPen = new Pen(Color.Black, 2);
-                    Pen thickRedPen = new Pen(Color.Red, 2);
-                    Pen thickBluePen = new Pen(Color.Blue, 2);
-                    Pen thickGreenPen = new Pen(Color.Green, 2);
+                    using Pen thickBlackPen = new Pen(Color.Black, 2);
+                    using Pen thickRedPen = new Pen(Color.Red, 2);
+                    using Pen thickBluePen = new Pen(Color.Blue, 2);
+                    using Pen thickGreenPen = new Pen(Color.Green, 2);
                     
                     float w = sketchPanel.Size.Width;
                     float h = sketchPanel.Size.Height;

@@ -602,10 +602,10 @@ namespace Melmedex.TurboSystem.AFDGUI
                     var pointX = new PointF[8];
                     var pointY = new PointF[8];
                     var g = e.Graphics;
-                    var pen1 = new Pen(Color.Black, 2);
-                    var pen2 = new Pen(Color.Red, 2);
-                    var pen3 = new Pen(Color.Blue, 2);
-                    var pen4 = new Pen(Color.Green, 2);
+                    using var pen1 = new Pen(Color.Black, 2);
+                    using var pen2 = new Pen(Color.Red, 2);
+                    using var pen3 = new Pen(Color.Blue, 2);
+                    using var pen4 = new Pen(Color.Green, 2);
                     float xsc;
                     float ysc;
                     // The designer makes the panel 230 by 230. With marg 15, that leaves 200 by

@@ -639,10 +639,10 @@ namespace Melmedex.TurboSystem.AFDGUI
 	                PointF[] tipPoints = new PointF[8];
 
 	                Graphics g = e.Graphics;
-	                Pen p1 = new Pen(Color.Black, 2);
-	                Pen p2 = new Pen(Color.Red, 2);
-	                Pen p3 = new Pen(Color.Blue, 2);
-	                Pen p4 = new Pen(Color.Green, 2);
+	                using Pen p1 = new Pen(Color.Black, 2);
+	                using Pen p2 = new Pen(Color.Red, 2);
+	                using Pen p3 = new Pen(Color.Blue, 2);
+	                using Pen p4 = new Pen(Color.Green, 2);
 
 	                float Width = sketchPanel.Size.Width;
 	                float Height = sketchPanel.Size.Height;
