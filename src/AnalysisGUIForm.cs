@@ -956,7 +956,7 @@ namespace Melmedex.TurboSystem.AFDGUI
                     List<Quantity> ShrX = new List<Quantity>();
                     List<Quantity> ShrY = new List<Quantity>();
 
-                    using (_context.ContainerWriteLock(_wbOperations.GetDataReference().Container))
+                    using (_context.ContainerReadLock(_wbOperations.GetDataReference().Container))
                     {
                         HubX = (List<Quantity>)_context.Project.GetProperty(_wbOperations.GetDataReference(), "HubX");
                         HubY = (List<Quantity>)_context.Project.GetProperty(_wbOperations.GetDataReference(), "HubY");

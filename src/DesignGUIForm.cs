@@ -619,7 +619,7 @@ namespace Melmedex.TurboSystem.AFDGUI
                     var shrX = new System.Collections.Generic.List<Melmedex.Core.Units.Quantity>();
                     var shrY = new System.Collections.Generic.List<Melmedex.Core.Units.Quantity>();
                     // The four coordinate lists are read while holding the container lock.
-                    using (this._context.ContainerWriteLock(this._wbOperations.GetDataReference().Container))
+                    using (this._context.ContainerReadLock(this._wbOperations.GetDataReference().Container))
                     {
                         hubX = (System.Collections.Generic.List<Melmedex.Core.Units.Quantity>)
                             _context.Project.GetProperty(this._wbOperations.GetDataReference(), "HubX");

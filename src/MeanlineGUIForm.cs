@@ -655,7 +655,7 @@ namespace Melmedex.TurboSystem.AFDGUI
 	                List<Quantity> Tipx = new List<Quantity>();
 	                List<Quantity> Tipy = new List<Quantity>();
 
-					using(_context.ContainerWriteLock(_wbOperations.GetDataReference().Container))
+					using(_context.ContainerReadLock(_wbOperations.GetDataReference().Container))
 					{
 						Hubx = (List<Quantity>)_context.Project.GetProperty(
 							_wbOperations.GetDataReference(), "HubX");
