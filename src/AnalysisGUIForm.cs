@@ -991,11 +991,11 @@ namespace Melmedex.TurboSystem.AFDGUI
 
                     for (int i = 0; i < 8; i++)
                     {
-                        // Each hub point is centred on the midpoint of the hub's first and last x,
-                        // not on the shroud's. With w = 230, scale 500, HubX[0] = 0.1 and HubX[7]
-                        // = 0.5, the midpoint is 0.3. Point 0 lands at 115 - 100 = 15, the left
-                        // border, and point 7 at 215.
-                        ex[i] = (float)(w / (float)2 + scale * (float)(HubX[i].Value - (HubX[0].Value + HubX[7].Value) / (double)2));
+                        // Each hub point is centred on the midpoint of the shroud's first and last
+                        // x, so both walls keep their axial places. With w = 230, scale 500,
+                        // ShrX[0] = 0.1 and ShrX[7] = 0.5, the midpoint is 0.3. A hub point at 0.1
+                        // lands at 115 - 100 = 15, the left border, and one at 0.5 at 215.
+                        ex[i] = (float)(w / (float)2 + scale * (float)(HubX[i].Value - (ShrX[0].Value + ShrX[7].Value) / (double)2));
                         // Screen y grows downward, so heights are subtracted from the panel
                         // height. Height 0 falls on h - borderSpace, the same line as the dashed
                         // baseline drawn last. HubY = 0.1 at scale 500 gives 230 - (15 + 50) =
@@ -1009,7 +1009,7 @@ namespace Melmedex.TurboSystem.AFDGUI
 
                     for (int i = 0; i < 8; i++)
                     {
-                        // The shroud is centred on its own end points, in the same way as the hub.
+                        // The shroud is centred on its own end points, as the hub is.
                         ex[i] = (float)(w / (float)2 + scale * (float)(ShrX[i].Value - (ShrX[0].Value + ShrX[7].Value) / (double)2));
                         ey[i] = (float)(h - (borderSpace + scale * (float)ShrY[i].Value));
                     }

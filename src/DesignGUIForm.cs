@@ -657,15 +657,15 @@ namespace Melmedex.TurboSystem.AFDGUI
                     for (var i = 0; i <= 7; i++)
                     {
                         pX[i] = (float)
-                            (xsc/2 + fsc*((hubX[i].Value) - (hubX[0].Value + hubX[7].Value)/2));
+                            (xsc/2 + fsc*((hubX[i].Value) - (shrX[0].Value + shrX[7].Value)/2));
                         pY[i] = (float) (ysc - (marg + fsc*hubY[i].Value));
                     }
                     for (var i = 0; i <= 7; i++)
                     {
                         pointX[i] = new PointF(pX[i], pY[i]);
                     }
-                    // The shroud is centred on its own end points rather than the hub's, so the
-                    // two walls line up only when their end points share the same axial midpoint.
+                    // The shroud is centred on its own end points, as the hub is, so the two walls
+                    // keep their axial places relative to each other.
                     for (var i = 0; i <= 7; i++)
                     {
                         pX[i] = (float)

@@ -698,12 +698,12 @@ namespace Melmedex.TurboSystem.AFDGUI
 	                // Copy parameters into array.
 	                for(int i=0;i<8;i++)
 	                {
-	                    // Each line is centred on the panel about the midpoint of its own first
-	                    // and last x. Radii are measured upward from the bottom border, because
+	                    // Both lines are centred on the panel about the midpoint of the casing's
+	                    // first and last x. Radii are measured upward from the bottom border, because
 	                    // screen y grows downward. With height 230, border 15 and scale 500, a
 	                    // radius of 0.1 lands at y = 230 - (15 + 50) = 165.
 	                    hubx[i] = Width/2.0f + scale1 * 
-	                    	(float)(Hubx[i].Value - (Hubx[0].Value + Hubx[7].Value)/2.0);
+	                    	(float)(Hubx[i].Value - (Tipx[0].Value + Tipx[7].Value)/2.0);
 	                    huby[i] = Height - (border + scale1*
 	                    	(float)Huby[i].Value);
 	                }
